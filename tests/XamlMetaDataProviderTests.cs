@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.Tests
+namespace XamlTypeInfo.Tests
 {
     public class XamlMetaDataProviderTests
     {
