@@ -673,87 +673,87 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlT
             switch (longMemberName)
             {
                 case "Xamarin.Forms.Platform.WinRT.CaseConverter.ConvertToUpper":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_0_CaseConverter = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CaseConverter");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CaseConverter");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ConvertToUpper", "Boolean");
                     xamlMember.Getter = get_0_CaseConverter_ConvertToUpper;
                     xamlMember.Setter = set_0_CaseConverter_ConvertToUpper;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter.FalseIsVisible":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_5_BoolToVisibilityConverter = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "FalseIsVisible", "Boolean");
                     xamlMember.Getter = get_1_BoolToVisibilityConverter_FalseIsVisible;
                     xamlMember.Setter = set_1_BoolToVisibilityConverter_FalseIsVisible;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.InvisibleBackButtonCollapsed":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "InvisibleBackButtonCollapsed", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_2_PageControl_InvisibleBackButtonCollapsed;
                     xamlMember.Setter = set_2_PageControl_InvisibleBackButtonCollapsed;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ShowBackButton":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl1 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ShowBackButton", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_3_PageControl_ShowBackButton;
                     xamlMember.Setter = set_3_PageControl_ShowBackButton;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ShowNavigationBar":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl2 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ShowNavigationBar", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_4_PageControl_ShowNavigationBar;
                     xamlMember.Setter = set_4_PageControl_ShowNavigationBar;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.NavigationBarBackground":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl3 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "NavigationBarBackground", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_5_PageControl_NavigationBarBackground;
                     xamlMember.Setter = set_5_PageControl_NavigationBarBackground;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.BackButtonTitle":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl4 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "BackButtonTitle", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_6_PageControl_BackButtonTitle;
                     xamlMember.Setter = set_6_PageControl_BackButtonTitle;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentMargin":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl5 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ContentMargin", "Windows.UI.Xaml.Thickness");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_7_PageControl_ContentMargin;
                     xamlMember.Setter = set_7_PageControl_ContentMargin;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.TitleInset":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl6 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "TitleInset", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_8_PageControl_TitleInset;
                     xamlMember.Setter = set_8_PageControl_TitleInset;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.TitleBrush":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl7 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "TitleBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_9_PageControl_TitleBrush;
                     xamlMember.Setter = set_9_PageControl_TitleBrush;
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentHeight":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl8 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ContentHeight", "Double");
                     xamlMember.Getter = get_10_PageControl_ContentHeight;
                     xamlMember.SetIsReadOnly();
                     break;
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentWidth":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_15_PageControl9 = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "ContentWidth", "Double");
                     xamlMember.Getter = get_11_PageControl_ContentWidth;
                     xamlMember.SetIsReadOnly();
                     break;
                 case "Xamarin.Forms.Platform.WinRT.CellControl.Cell":
-                    global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType xamlType_23_CellControl = (global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
                     xamlMember = new global::Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlTypeInfo.XamlMember(this, "Cell", "Xamarin.Forms.Cell");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_12_CellControl_Cell;
